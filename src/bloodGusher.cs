@@ -14,7 +14,7 @@ public class bloodGusher : MonoBehaviour {
 
 	public void Update () {
 		if (Input.GetMouseButtonDown(0)) {
-			Vector3 rayDir = transform.TransformDirection(transform.position - enemyTarget.position);
+			Vector3 rayDir = transform.position - enemyTarget.position;
 			rayDir.Normalize();
 			bloodLine.SetVertexCount(2);
 			bloodLine.SetPosition(0, transform.position);

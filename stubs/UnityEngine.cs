@@ -15,7 +15,6 @@ public record struct Quaternion (Vector3 forward) {
 
 public class Transform {
 	public Vector3 position;
-	public Vector3 TransformDirection (Vector3 d) => d;
 }
 
 public class Texture {}
